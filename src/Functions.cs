@@ -18,12 +18,13 @@ namespace Config_für_SYMENIX_FileServer
         public void WriteIni(string section, string key, string value, string filePath)
         {
             List<string> lines = File.Exists(filePath) ? new List<string>(File.ReadAllLines(filePath)) : new List<string>();
+            string header = "[" + section + "]";
             string entry = key + "=" + value;
 
-            int start = lines.FindIndex(line => string.Equals(line.Trim(), "[" + section + "]", StringComparison.OrdinalIgnoreCase));
+            int start = lines.FindIndex(line => string.Equals(line.Trim(), header, StringComparison.OrdinalIgnoreCase));
             if (start < 0)
             {
-                lines.Add("[" + section + "]");
+                lines.Add(header);
                 lines.Add(entry);
             }
             else
