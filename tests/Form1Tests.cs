@@ -75,6 +75,7 @@ namespace EditConfig.Tests
             Control<ComboBox>("comboBoxUseArchive").Text = "true";
             Control<ComboBox>("comboBoxAutomaticIPGameServer").SelectedItem = "true";
             Control<TextBox>("textBoxServerName").Text = "Test Server";
+            Control<TextBox>("textBoxDatabaseName").Text = "testdb";
             Control<TextBox>("textBoxDatabasePass").Text = "secret";
             Control<NumericUpDown>("numericUpDownMaxPipes").Value = 4;
 
@@ -91,7 +92,7 @@ namespace EditConfig.Tests
             {
                 "[Game Server Configuration]", "ServerName=Test Server", "AutomaticIP=true", "Port=9112",
                 "MaxPlayers=100", "MaxPerInstance=100",
-                "[Database Server Configuration]", "DatabaseIP=127.0.0.1", "DatabasePort=3306", "DatabaseName=symenix",
+                "[Database Server Configuration]", "DatabaseIP=127.0.0.1", "DatabasePort=3306", "DatabaseName=testdb",
                 "DatabaseUser=root", "DatabasePass=secret", "MaxPipes=4", "MaxRetryConnects=3",
             }, Saved("GameServ", "GSConfig.ini"));
         }
@@ -100,12 +101,13 @@ namespace EditConfig.Tests
         public void LoadDefaultFillsThePresetsAndSaysSo()
         {
             Control<TextBox>("textBoxPort").Text = "1";
+            Control<TextBox>("textBoxChunkSize").Text = "1";
 
             string[] dialog = ClickAndAnswer("buttonLoadDefault");
 
             Assert.Equal("Default Values successful loaded", dialog[0]);
             Assert.Equal("6112", Control<TextBox>("textBoxPort").Text);
-            Assert.Equal(@"C:\Programme\GUILD WARS\SYMENIXGuildWars\gw.dat", Control<TextBox>("textBoxArchivePath").Text);
+            Assert.Equal("1460", Control<TextBox>("textBoxChunkSize").Text);
             Assert.Equal("9112", Control<TextBox>("textBoxPortGameServer").Text);
             Assert.Equal(3, Control<NumericUpDown>("numericUpDownMaxRetryConnects").Value);
             Assert.True(Control<TextBox>("textBoxIPAddress").Enabled);
