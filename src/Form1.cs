@@ -277,9 +277,9 @@ namespace Config_für_SYMENIX_FileServer
             funczy.WriteIni(profileAdvOp,OriginalSegmentSize,textBoxOriginalSegmentSize.Text,filePath);
             funczy.WriteIni(profileAdvOp,ExpandedSegmentSize,textBoxExpandedSegmentSize.Text,filePath);
             funczy.WriteIni(profileAdvOp,ChunkSize,textBoxChunkSize.Text,filePath);
-            // NumericUpDown values are decimals. With no decimal places set, a value of 1 is
-            // written as "1".
-            funczy.WriteIni(profileAdvOp,TimeWait,numericUpDownTimeWait.Value.ToString(),filePath);
+            // NumericUpDown values are decimals and keep a typed fraction. They are written as the
+            // control shows them, with no decimal places, so 2.5 is written as "3".
+            funczy.WriteIni(profileAdvOp,TimeWait,numericUpDownTimeWait.Value.ToString("F0"),filePath);
             funczy.WriteIni(profileAdvOp,LogAllMessages,comboBoxLogAllMessages.Text,filePath);
 
             funczy.WriteIni(profileGameServ,ServerName,textBoxServerName.Text,filePathGameserv);
@@ -302,9 +302,9 @@ namespace Config_für_SYMENIX_FileServer
             funczy.WriteIni(profileDatabaseServ,DatabasePass,textBoxDatabasePass.Text,filePathGameserv);
             // MaxPipes is limited to 1–10 by the control. Its info text calls 4 optimal, but the
             // default loaded is 1.
-            funczy.WriteIni(profileDatabaseServ,MaxPipes,numericUpDownMaxPipes.Value.ToString(),filePathGameserv);
+            funczy.WriteIni(profileDatabaseServ,MaxPipes,numericUpDownMaxPipes.Value.ToString("F0"),filePathGameserv);
             // MaxRetryConnects is also limited to 1–10 by the control, with 3 as the default.
-            funczy.WriteIni(profileDatabaseServ,MaxRetryConnects,numericUpDownMaxRetryConnects.Value.ToString(),filePathGameserv); 
+            funczy.WriteIni(profileDatabaseServ,MaxRetryConnects,numericUpDownMaxRetryConnects.Value.ToString("F0"),filePathGameserv); 
             
         }
 

@@ -77,7 +77,8 @@ namespace EditConfig.Tests
             Control<TextBox>("textBoxServerName").Text = "Test Server";
             Control<TextBox>("textBoxDatabaseName").Text = "testdb";
             Control<TextBox>("textBoxDatabasePass").Text = "secret";
-            Control<NumericUpDown>("numericUpDownMaxPipes").Value = 4;
+            Control<NumericUpDown>("numericUpDownTimeWait").Text = "2.5";
+            Control<NumericUpDown>("numericUpDownMaxPipes").Text = "3.6";
 
             Control<Button>("buttonSaveConfig").PerformClick();
 
@@ -86,7 +87,7 @@ namespace EditConfig.Tests
                 "[File Server Configuration]", "AutomaticIP=false", "IPAddress=10.0.0.5", "Port=7000",
                 "UseArchive=true", "ArchivePath=", "UseArenaNet=", "DisableArchiveFFNA=",
                 "[Advanced Options]", "OriginalSegmentSize=16384", "ExpandedSegmentSize=32768", "ChunkSize=1460",
-                "TimeWait=1", "LogAllMessages=",
+                "TimeWait=3", "LogAllMessages=",
             }, Saved("FileServ", "FsConfig.ini"));
             Assert.Equal(new[]
             {
