@@ -257,54 +257,54 @@ namespace Config_für_SYMENIX_FileServer
             string MaxRetryConnects = "MaxRetryConnects";
 
 
-            Functions funczy = new Functions();
+            Functions functions = new Functions();
             // Text fields are written exactly as typed. Nothing here checks that ports, sizes or
             // counts are numbers or in range.
-            funczy.WriteIni(profileFileServ,AutomaticIP,comboBoxAutomaticIP.Text,filePath);
+            functions.WriteIni(profileFileServ,AutomaticIP,comboBoxAutomaticIP.Text,filePath);
             // The address box is enabled only when the AutomaticIP combo reads exactly "false". In
             // every other case no IPAddress key is written in this pass.
             if (textBoxIPAddress.Enabled == true)
             {
-                funczy.WriteIni(profileFileServ,IPAddress,textBoxIPAddress.Text,filePath);
+                functions.WriteIni(profileFileServ,IPAddress,textBoxIPAddress.Text,filePath);
             }
-            funczy.WriteIni(profileFileServ,Port,textBoxPort.Text,filePath);
+            functions.WriteIni(profileFileServ,Port,textBoxPort.Text,filePath);
             
-            funczy.WriteIni(profileFileServ,UseArchive,comboBoxUseArchive.Text,filePath);
-            funczy.WriteIni(profileFileServ,ArchivePath,textBoxArchivePath.Text,filePath);
-            funczy.WriteIni(profileFileServ,UseArenaNet,comboBoxUseArenaNet.Text,filePath);
-            funczy.WriteIni(profileFileServ,DisableArchiveFFNA,comboBoxDisableArchiveFFNA.Text,filePath);
+            functions.WriteIni(profileFileServ,UseArchive,comboBoxUseArchive.Text,filePath);
+            functions.WriteIni(profileFileServ,ArchivePath,textBoxArchivePath.Text,filePath);
+            functions.WriteIni(profileFileServ,UseArenaNet,comboBoxUseArenaNet.Text,filePath);
+            functions.WriteIni(profileFileServ,DisableArchiveFFNA,comboBoxDisableArchiveFFNA.Text,filePath);
 
-            funczy.WriteIni(profileAdvOp,OriginalSegmentSize,textBoxOriginalSegmentSize.Text,filePath);
-            funczy.WriteIni(profileAdvOp,ExpandedSegmentSize,textBoxExpandedSegmentSize.Text,filePath);
-            funczy.WriteIni(profileAdvOp,ChunkSize,textBoxChunkSize.Text,filePath);
+            functions.WriteIni(profileAdvOp,OriginalSegmentSize,textBoxOriginalSegmentSize.Text,filePath);
+            functions.WriteIni(profileAdvOp,ExpandedSegmentSize,textBoxExpandedSegmentSize.Text,filePath);
+            functions.WriteIni(profileAdvOp,ChunkSize,textBoxChunkSize.Text,filePath);
             // NumericUpDown values are decimals and keep a typed fraction. They are written as the
             // control shows them, with no decimal places, so 2.5 is written as "3".
-            funczy.WriteIni(profileAdvOp,TimeWait,numericUpDownTimeWait.Value.ToString("F0"),filePath);
-            funczy.WriteIni(profileAdvOp,LogAllMessages,comboBoxLogAllMessages.Text,filePath);
+            functions.WriteIni(profileAdvOp,TimeWait,numericUpDownTimeWait.Value.ToString("F0"),filePath);
+            functions.WriteIni(profileAdvOp,LogAllMessages,comboBoxLogAllMessages.Text,filePath);
 
-            funczy.WriteIni(profileGameServ,ServerName,textBoxServerName.Text,filePathGameserv);
-            funczy.WriteIni(profileGameServ,AutomaticIPGameServ,comboBoxAutomaticIPGameServer.Text,filePathGameserv);
+            functions.WriteIni(profileGameServ,ServerName,textBoxServerName.Text,filePathGameserv);
+            functions.WriteIni(profileGameServ,AutomaticIPGameServ,comboBoxAutomaticIPGameServer.Text,filePathGameserv);
             // Same rule as the file server address: the IPAddress key is written only while
             // AutomaticIPGameServer reads "false".
             if (textBoxIPAddressGameServer.Enabled == true)
             {
-                funczy.WriteIni(profileGameServ, IPAddressGameServ, textBoxIPAddressGameServer.Text, filePathGameserv);
+                functions.WriteIni(profileGameServ, IPAddressGameServ, textBoxIPAddressGameServer.Text, filePathGameserv);
             }
-            funczy.WriteIni(profileGameServ,PortGameServ,textBoxPortGameServer.Text,filePathGameserv);
-            funczy.WriteIni(profileGameServ,MaxPlayers,textBoxMaxPlayers.Text,filePathGameserv);
-            funczy.WriteIni(profileGameServ,MaxPerInstance,textBoxMaxPerInstance.Text,filePathGameserv);
+            functions.WriteIni(profileGameServ,PortGameServ,textBoxPortGameServer.Text,filePathGameserv);
+            functions.WriteIni(profileGameServ,MaxPlayers,textBoxMaxPlayers.Text,filePathGameserv);
+            functions.WriteIni(profileGameServ,MaxPerInstance,textBoxMaxPerInstance.Text,filePathGameserv);
 
-            funczy.WriteIni(profileDatabaseServ,DatabaseIP,textBoxDatabaseIP.Text,filePathGameserv);
-            funczy.WriteIni(profileDatabaseServ,DatabasePort,textBoxDatabasePort.Text,filePathGameserv);
-            funczy.WriteIni(profileDatabaseServ,DatabaseName,textBoxDatabaseName.Text,filePathGameserv);
-            funczy.WriteIni(profileDatabaseServ,DatabaseUser,textBoxDatabaseUser.Text,filePathGameserv);
+            functions.WriteIni(profileDatabaseServ,DatabaseIP,textBoxDatabaseIP.Text,filePathGameserv);
+            functions.WriteIni(profileDatabaseServ,DatabasePort,textBoxDatabasePort.Text,filePathGameserv);
+            functions.WriteIni(profileDatabaseServ,DatabaseName,textBoxDatabaseName.Text,filePathGameserv);
+            functions.WriteIni(profileDatabaseServ,DatabaseUser,textBoxDatabaseUser.Text,filePathGameserv);
             // The password is stored as plain text, like every other value.
-            funczy.WriteIni(profileDatabaseServ,DatabasePass,textBoxDatabasePass.Text,filePathGameserv);
+            functions.WriteIni(profileDatabaseServ,DatabasePass,textBoxDatabasePass.Text,filePathGameserv);
             // MaxPipes is limited to 1–10 by the control. Its info text calls 4 optimal, but the
             // default loaded is 1.
-            funczy.WriteIni(profileDatabaseServ,MaxPipes,numericUpDownMaxPipes.Value.ToString("F0"),filePathGameserv);
+            functions.WriteIni(profileDatabaseServ,MaxPipes,numericUpDownMaxPipes.Value.ToString("F0"),filePathGameserv);
             // MaxRetryConnects is also limited to 1–10 by the control, with 3 as the default.
-            funczy.WriteIni(profileDatabaseServ,MaxRetryConnects,numericUpDownMaxRetryConnects.Value.ToString("F0"),filePathGameserv); 
+            functions.WriteIni(profileDatabaseServ,MaxRetryConnects,numericUpDownMaxRetryConnects.Value.ToString("F0"),filePathGameserv); 
             
         }
 
